@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace MSHTML
@@ -5,7 +6,7 @@ namespace MSHTML
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed partial class HTMLTableEvents2_SinkHelper
+    public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
     {
         public void ondragleave(IHTMLEventObj a)
         {
@@ -75,6 +76,66 @@ namespace MSHTML
         public void onlayoutcomplete(IHTMLEventObj a)
         {
             m_onlayoutcompleteDelegate?.Invoke(a);
+        }
+
+        public void onpage(IHTMLEventObj a)
+        {
+            m_onpageDelegate?.Invoke(a);
+        }
+
+        public void onmouseenter(IHTMLEventObj a)
+        {
+            m_onmouseenterDelegate?.Invoke(a);
+        }
+
+        public void onmouseleave(IHTMLEventObj a)
+        {
+            m_onmouseleaveDelegate?.Invoke(a);
+        }
+
+        public void onactivate(IHTMLEventObj a)
+        {
+            m_onactivateDelegate?.Invoke(a);
+        }
+
+        public void ondeactivate(IHTMLEventObj a)
+        {
+            m_ondeactivateDelegate?.Invoke(a);
+        }
+
+        public bool onbeforedeactivate(IHTMLEventObj a)
+        {
+            return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(a);
+        }
+
+        public bool onbeforeactivate(IHTMLEventObj a)
+        {
+            return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(a);
+        }
+
+        public void onfocusin(IHTMLEventObj a)
+        {
+            m_onfocusinDelegate?.Invoke(a);
+        }
+
+        public void onfocusout(IHTMLEventObj a)
+        {
+            m_onfocusoutDelegate?.Invoke(a);
+        }
+
+        public void onmove(IHTMLEventObj a)
+        {
+            m_onmoveDelegate?.Invoke(a);
+        }
+
+        public bool oncontrolselect(IHTMLEventObj a)
+        {
+            return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(a);
+        }
+
+        public bool onmovestart(IHTMLEventObj a)
+        {
+            return m_onmovestartDelegate != null && m_onmovestartDelegate(a);
         }
 
         public void onmoveend(IHTMLEventObj a)
@@ -323,5 +384,69 @@ namespace MSHTML
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
         }
+
+        public int m_dwCookie;
+        public Action<IHTMLEventObj> m_ondragleaveDelegate;
+        public Func<IHTMLEventObj, bool> m_ondropDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforecutDelegate;
+        public Func<IHTMLEventObj, bool> m_oncutDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforecopyDelegate;
+        public Func<IHTMLEventObj, bool> m_oncopyDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforepasteDelegate;
+        public Func<IHTMLEventObj, bool> m_onpasteDelegate;
+        public Func<IHTMLEventObj, bool> m_oncontextmenuDelegate;
+        public Action<IHTMLEventObj> m_onrowsdeleteDelegate;
+        public Action<IHTMLEventObj> m_onrowsinsertedDelegate;
+        public Action<IHTMLEventObj> m_oncellchangeDelegate;
+        public Action<IHTMLEventObj> m_onreadystatechangeDelegate;
+        public Action<IHTMLEventObj> m_onlayoutcompleteDelegate;
+        public Action<IHTMLEventObj> m_onpageDelegate;
+        public Action<IHTMLEventObj> m_onmouseenterDelegate;
+        public Action<IHTMLEventObj> m_onmouseleaveDelegate;
+        public Action<IHTMLEventObj> m_onactivateDelegate;
+        public Action<IHTMLEventObj> m_ondeactivateDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforedeactivateDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforeactivateDelegate;
+        public Action<IHTMLEventObj> m_onfocusinDelegate;
+        public Action<IHTMLEventObj> m_onfocusoutDelegate;
+        public Action<IHTMLEventObj> m_onmoveDelegate;
+        public Func<IHTMLEventObj, bool> m_oncontrolselectDelegate;
+        public Func<IHTMLEventObj, bool> m_onmovestartDelegate;
+        public Action<IHTMLEventObj> m_onmoveendDelegate;
+        public Func<IHTMLEventObj, bool> m_onresizestartDelegate;
+        public Action<IHTMLEventObj> m_onresizeendDelegate;
+        public Func<IHTMLEventObj, bool> m_onmousewheelDelegate;
+        public Func<IHTMLEventObj, bool> m_onhelpDelegate;
+        public Func<IHTMLEventObj, bool> m_onclickDelegate;
+        public Func<IHTMLEventObj, bool> m_ondblclickDelegate;
+        public Func<IHTMLEventObj, bool> m_onkeypressDelegate;
+        public Action<IHTMLEventObj> m_onkeydownDelegate;
+        public Action<IHTMLEventObj> m_onkeyupDelegate;
+        public Action<IHTMLEventObj> m_onmouseoutDelegate;
+        public Action<IHTMLEventObj> m_onmouseoverDelegate;
+        public Action<IHTMLEventObj> m_onmousemoveDelegate;
+        public Action<IHTMLEventObj> m_onmousedownDelegate;
+        public Action<IHTMLEventObj> m_onmouseupDelegate;
+        public Func<IHTMLEventObj, bool> m_onselectstartDelegate;
+        public Action<IHTMLEventObj> m_onfilterchangeDelegate;
+        public Func<IHTMLEventObj, bool> m_ondragstartDelegate;
+        public Func<IHTMLEventObj, bool> m_onbeforeupdateDelegate;
+        public Action<IHTMLEventObj> m_onafterupdateDelegate;
+        public Func<IHTMLEventObj, bool> m_onerrorupdateDelegate;
+        public Func<IHTMLEventObj, bool> m_onrowexitDelegate;
+        public Action<IHTMLEventObj> m_onrowenterDelegate;
+        public Action<IHTMLEventObj> m_ondatasetchangedDelegate;
+        public Action<IHTMLEventObj> m_ondataavailableDelegate;
+        public Action<IHTMLEventObj> m_ondatasetcompleteDelegate;
+        public Action<IHTMLEventObj> m_onlosecaptureDelegate;
+        public Action<IHTMLEventObj> m_onpropertychangeDelegate;
+        public Action<IHTMLEventObj> m_onscrollDelegate;
+        public Action<IHTMLEventObj> m_onfocusDelegate;
+        public Action<IHTMLEventObj> m_onblurDelegate;
+        public Action<IHTMLEventObj> m_onresizeDelegate;
+        public Func<IHTMLEventObj, bool> m_ondragDelegate;
+        public Action<IHTMLEventObj> m_ondragendDelegate;
+        public Func<IHTMLEventObj, bool> m_ondragenterDelegate;
+        public Func<IHTMLEventObj, bool> m_ondragoverDelegate;
     }
 }
