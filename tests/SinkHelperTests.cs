@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using MSHTML;
 using Stubs;
 using Xunit;
@@ -53,6 +55,7 @@ public class SinkHelperTests
         var events = new HTMLTableEvents2_EventProvider(table);
         string ran = null;
         var methods = typeof(HTMLTableEvents2).GetMethods();
+        Assert.Equal(methods.Length, methods.Select(m => m.GetCustomAttribute<DispIdAttribute>()?.Value).Distinct().Count());
         foreach (var method in methods)
         {
             string name = method.Name;
