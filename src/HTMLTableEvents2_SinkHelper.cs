@@ -8,314 +8,314 @@ namespace MSHTML
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
     {
-        public void ondragleave(IHTMLEventObj pEvtObj)
+        public void ondragleave(IHTMLEventObj a)
         {
-            m_ondragleaveDelegate?.Invoke(pEvtObj);
+            m_ondragleaveDelegate?.Invoke(a);
         }
 
-        public bool ondrop(IHTMLEventObj pEvtObj)
+        public bool ondrop(IHTMLEventObj a)
         {
-            return m_ondropDelegate != null && m_ondropDelegate(pEvtObj);
+            return m_ondropDelegate != null && m_ondropDelegate(a);
         }
 
-        public bool onbeforecut(IHTMLEventObj pEvtObj)
+        public bool onbeforecut(IHTMLEventObj a)
         {
-            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(pEvtObj);
+            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a);
         }
 
-        public bool oncut(IHTMLEventObj pEvtObj)
+        public bool oncut(IHTMLEventObj a)
         {
-            return m_oncutDelegate != null && m_oncutDelegate(pEvtObj);
+            return m_oncutDelegate != null && m_oncutDelegate(a);
         }
 
-        public bool onbeforecopy(IHTMLEventObj pEvtObj)
+        public bool onbeforecopy(IHTMLEventObj a)
         {
-            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(pEvtObj);
+            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a);
         }
 
-        public bool oncopy(IHTMLEventObj pEvtObj)
+        public bool oncopy(IHTMLEventObj a)
         {
-            return m_oncopyDelegate != null && m_oncopyDelegate(pEvtObj);
+            return m_oncopyDelegate != null && m_oncopyDelegate(a);
         }
 
-        public bool onbeforepaste(IHTMLEventObj pEvtObj)
+        public bool onbeforepaste(IHTMLEventObj a)
         {
-            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(pEvtObj);
+            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a);
         }
 
-        public bool onpaste(IHTMLEventObj pEvtObj)
+        public bool onpaste(IHTMLEventObj a)
         {
-            return m_onpasteDelegate != null && m_onpasteDelegate(pEvtObj);
+            return m_onpasteDelegate != null && m_onpasteDelegate(a);
         }
 
-        public bool oncontextmenu(IHTMLEventObj pEvtObj)
+        public bool oncontextmenu(IHTMLEventObj a)
         {
-            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(pEvtObj);
+            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a);
         }
 
-        public void onrowsdelete(IHTMLEventObj pEvtObj)
+        public void onrowsdelete(IHTMLEventObj a)
         {
-            m_onrowsdeleteDelegate?.Invoke(pEvtObj);
+            m_onrowsdeleteDelegate?.Invoke(a);
         }
 
-        public void onrowsinserted(IHTMLEventObj pEvtObj)
+        public void onrowsinserted(IHTMLEventObj a)
         {
-            m_onrowsinsertedDelegate?.Invoke(pEvtObj);
+            m_onrowsinsertedDelegate?.Invoke(a);
         }
 
-        public void oncellchange(IHTMLEventObj pEvtObj)
+        public void oncellchange(IHTMLEventObj a)
         {
-            m_oncellchangeDelegate?.Invoke(pEvtObj);
+            m_oncellchangeDelegate?.Invoke(a);
         }
 
-        public void onreadystatechange(IHTMLEventObj pEvtObj)
+        public void onreadystatechange(IHTMLEventObj a)
         {
-            m_onreadystatechangeDelegate?.Invoke(pEvtObj);
+            m_onreadystatechangeDelegate?.Invoke(a);
         }
 
-        public void onlayoutcomplete(IHTMLEventObj pEvtObj)
+        public void onlayoutcomplete(IHTMLEventObj a)
         {
-            m_onlayoutcompleteDelegate?.Invoke(pEvtObj);
+            m_onlayoutcompleteDelegate?.Invoke(a);
         }
 
-        public void onpage(IHTMLEventObj pEvtObj)
+        public void onpage(IHTMLEventObj a)
         {
-            m_onpageDelegate?.Invoke(pEvtObj);
+            m_onpageDelegate?.Invoke(a);
         }
 
-        public void onmouseenter(IHTMLEventObj pEvtObj)
+        public void onmouseenter(IHTMLEventObj a)
         {
-            m_onmouseenterDelegate?.Invoke(pEvtObj);
+            m_onmouseenterDelegate?.Invoke(a);
         }
 
-        public void onmouseleave(IHTMLEventObj pEvtObj)
+        public void onmouseleave(IHTMLEventObj a)
         {
-            m_onmouseleaveDelegate?.Invoke(pEvtObj);
+            m_onmouseleaveDelegate?.Invoke(a);
         }
 
-        public void onactivate(IHTMLEventObj pEvtObj)
+        public void onactivate(IHTMLEventObj a)
         {
-            m_onactivateDelegate?.Invoke(pEvtObj);
+            m_onactivateDelegate?.Invoke(a);
         }
 
-        public void ondeactivate(IHTMLEventObj pEvtObj)
+        public void ondeactivate(IHTMLEventObj a)
         {
-            m_ondeactivateDelegate?.Invoke(pEvtObj);
+            m_ondeactivateDelegate?.Invoke(a);
         }
 
-        public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
+        public bool onbeforedeactivate(IHTMLEventObj a)
         {
-            return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(pEvtObj);
+            return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(a);
         }
 
-        public bool onbeforeactivate(IHTMLEventObj pEvtObj)
+        public bool onbeforeactivate(IHTMLEventObj a)
         {
-            return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(pEvtObj);
+            return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(a);
         }
 
-        public void onfocusin(IHTMLEventObj pEvtObj)
+        public void onfocusin(IHTMLEventObj a)
         {
-            m_onfocusinDelegate?.Invoke(pEvtObj);
+            m_onfocusinDelegate?.Invoke(a);
         }
 
-        public void onfocusout(IHTMLEventObj pEvtObj)
+        public void onfocusout(IHTMLEventObj a)
         {
-            m_onfocusoutDelegate?.Invoke(pEvtObj);
+            m_onfocusoutDelegate?.Invoke(a);
         }
 
-        public void onmove(IHTMLEventObj pEvtObj)
+        public void onmove(IHTMLEventObj a)
         {
-            m_onmoveDelegate?.Invoke(pEvtObj);
+            m_onmoveDelegate?.Invoke(a);
         }
 
-        public bool oncontrolselect(IHTMLEventObj pEvtObj)
+        public bool oncontrolselect(IHTMLEventObj a)
         {
-            return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(pEvtObj);
+            return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(a);
         }
 
-        public bool onmovestart(IHTMLEventObj pEvtObj)
+        public bool onmovestart(IHTMLEventObj a)
         {
-            return m_onmovestartDelegate != null && m_onmovestartDelegate(pEvtObj);
+            return m_onmovestartDelegate != null && m_onmovestartDelegate(a);
         }
 
-        public void onmoveend(IHTMLEventObj pEvtObj)
+        public void onmoveend(IHTMLEventObj a)
         {
-            m_onmoveendDelegate?.Invoke(pEvtObj);
+            m_onmoveendDelegate?.Invoke(a);
         }
 
-        public bool onresizestart(IHTMLEventObj pEvtObj)
+        public bool onresizestart(IHTMLEventObj a)
         {
-            return m_onresizestartDelegate != null && m_onresizestartDelegate(pEvtObj);
+            return m_onresizestartDelegate != null && m_onresizestartDelegate(a);
         }
 
-        public void onresizeend(IHTMLEventObj pEvtObj)
+        public void onresizeend(IHTMLEventObj a)
         {
-            m_onresizeendDelegate?.Invoke(pEvtObj);
+            m_onresizeendDelegate?.Invoke(a);
         }
 
-        public bool onmousewheel(IHTMLEventObj pEvtObj)
+        public bool onmousewheel(IHTMLEventObj a)
         {
-            return m_onmousewheelDelegate != null && m_onmousewheelDelegate(pEvtObj);
+            return m_onmousewheelDelegate != null && m_onmousewheelDelegate(a);
         }
 
-        public bool onhelp(IHTMLEventObj pEvtObj)
+        public bool onhelp(IHTMLEventObj a)
         {
-            return m_onhelpDelegate != null && m_onhelpDelegate(pEvtObj);
+            return m_onhelpDelegate != null && m_onhelpDelegate(a);
         }
 
-        public bool onclick(IHTMLEventObj pEvtObj)
+        public bool onclick(IHTMLEventObj a)
         {
-            return m_onclickDelegate != null && m_onclickDelegate(pEvtObj);
+            return m_onclickDelegate != null && m_onclickDelegate(a);
         }
 
-        public bool ondblclick(IHTMLEventObj pEvtObj)
+        public bool ondblclick(IHTMLEventObj a)
         {
-            return m_ondblclickDelegate != null && m_ondblclickDelegate(pEvtObj);
+            return m_ondblclickDelegate != null && m_ondblclickDelegate(a);
         }
 
-        public bool onkeypress(IHTMLEventObj pEvtObj)
+        public bool onkeypress(IHTMLEventObj a)
         {
-            return m_onkeypressDelegate != null && m_onkeypressDelegate(pEvtObj);
+            return m_onkeypressDelegate != null && m_onkeypressDelegate(a);
         }
 
-        public void onkeydown(IHTMLEventObj pEvtObj)
+        public void onkeydown(IHTMLEventObj a)
         {
-            m_onkeydownDelegate?.Invoke(pEvtObj);
+            m_onkeydownDelegate?.Invoke(a);
         }
 
-        public void onkeyup(IHTMLEventObj pEvtObj)
+        public void onkeyup(IHTMLEventObj a)
         {
-            m_onkeyupDelegate?.Invoke(pEvtObj);
+            m_onkeyupDelegate?.Invoke(a);
         }
 
-        public void onmouseout(IHTMLEventObj pEvtObj)
+        public void onmouseout(IHTMLEventObj a)
         {
-            m_onmouseoutDelegate?.Invoke(pEvtObj);
+            m_onmouseoutDelegate?.Invoke(a);
         }
 
-        public void onmouseover(IHTMLEventObj pEvtObj)
+        public void onmouseover(IHTMLEventObj a)
         {
-            m_onmouseoverDelegate?.Invoke(pEvtObj);
+            m_onmouseoverDelegate?.Invoke(a);
         }
 
-        public void onmousemove(IHTMLEventObj pEvtObj)
+        public void onmousemove(IHTMLEventObj a)
         {
-            m_onmousemoveDelegate?.Invoke(pEvtObj);
+            m_onmousemoveDelegate?.Invoke(a);
         }
 
-        public void onmousedown(IHTMLEventObj pEvtObj)
+        public void onmousedown(IHTMLEventObj a)
         {
-            m_onmousedownDelegate?.Invoke(pEvtObj);
+            m_onmousedownDelegate?.Invoke(a);
         }
 
-        public void onmouseup(IHTMLEventObj pEvtObj)
+        public void onmouseup(IHTMLEventObj a)
         {
-            m_onmouseupDelegate?.Invoke(pEvtObj);
+            m_onmouseupDelegate?.Invoke(a);
         }
 
-        public bool onselectstart(IHTMLEventObj pEvtObj)
+        public bool onselectstart(IHTMLEventObj a)
         {
-            return m_onselectstartDelegate != null && m_onselectstartDelegate(pEvtObj);
+            return m_onselectstartDelegate != null && m_onselectstartDelegate(a);
         }
 
-        public void onfilterchange(IHTMLEventObj pEvtObj)
+        public void onfilterchange(IHTMLEventObj a)
         {
-            m_onfilterchangeDelegate?.Invoke(pEvtObj);
+            m_onfilterchangeDelegate?.Invoke(a);
         }
 
-        public bool ondragstart(IHTMLEventObj pEvtObj)
+        public bool ondragstart(IHTMLEventObj a)
         {
-            return m_ondragstartDelegate != null && m_ondragstartDelegate(pEvtObj);
+            return m_ondragstartDelegate != null && m_ondragstartDelegate(a);
         }
 
-        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
+        public bool onbeforeupdate(IHTMLEventObj a)
         {
-            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(pEvtObj);
+            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a);
         }
 
-        public void onafterupdate(IHTMLEventObj pEvtObj)
+        public void onafterupdate(IHTMLEventObj a)
         {
-            m_onafterupdateDelegate?.Invoke(pEvtObj);
+            m_onafterupdateDelegate?.Invoke(a);
         }
 
-        public bool onerrorupdate(IHTMLEventObj pEvtObj)
+        public bool onerrorupdate(IHTMLEventObj a)
         {
-            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(pEvtObj);
+            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a);
         }
 
-        public bool onrowexit(IHTMLEventObj pEvtObj)
+        public bool onrowexit(IHTMLEventObj a)
         {
-            return m_onrowexitDelegate != null && m_onrowexitDelegate(pEvtObj);
+            return m_onrowexitDelegate != null && m_onrowexitDelegate(a);
         }
 
-        public void onrowenter(IHTMLEventObj pEvtObj)
+        public void onrowenter(IHTMLEventObj a)
         {
-            m_onrowenterDelegate?.Invoke(pEvtObj);
+            m_onrowenterDelegate?.Invoke(a);
         }
 
-        public void ondatasetchanged(IHTMLEventObj pEvtObj)
+        public void ondatasetchanged(IHTMLEventObj a)
         {
-            m_ondatasetchangedDelegate?.Invoke(pEvtObj);
+            m_ondatasetchangedDelegate?.Invoke(a);
         }
 
-        public void ondataavailable(IHTMLEventObj pEvtObj)
+        public void ondataavailable(IHTMLEventObj a)
         {
-            m_ondataavailableDelegate?.Invoke(pEvtObj);
+            m_ondataavailableDelegate?.Invoke(a);
         }
 
-        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
+        public void ondatasetcomplete(IHTMLEventObj a)
         {
-            m_ondatasetcompleteDelegate?.Invoke(pEvtObj);
+            m_ondatasetcompleteDelegate?.Invoke(a);
         }
 
-        public void onlosecapture(IHTMLEventObj pEvtObj)
+        public void onlosecapture(IHTMLEventObj a)
         {
-            m_onlosecaptureDelegate?.Invoke(pEvtObj);
+            m_onlosecaptureDelegate?.Invoke(a);
         }
 
-        public void onpropertychange(IHTMLEventObj pEvtObj)
+        public void onpropertychange(IHTMLEventObj a)
         {
-            m_onpropertychangeDelegate?.Invoke(pEvtObj);
+            m_onpropertychangeDelegate?.Invoke(a);
         }
 
-        public void onscroll(IHTMLEventObj pEvtObj)
+        public void onscroll(IHTMLEventObj a)
         {
-            m_onscrollDelegate?.Invoke(pEvtObj);
+            m_onscrollDelegate?.Invoke(a);
         }
 
-        public void onfocus(IHTMLEventObj pEvtObj)
+        public void onfocus(IHTMLEventObj a)
         {
-            m_onfocusDelegate?.Invoke(pEvtObj);
+            m_onfocusDelegate?.Invoke(a);
         }
 
-        public void onblur(IHTMLEventObj pEvtObj)
+        public void onblur(IHTMLEventObj a)
         {
-            m_onblurDelegate?.Invoke(pEvtObj);
+            m_onblurDelegate?.Invoke(a);
         }
 
-        public void onresize(IHTMLEventObj pEvtObj)
+        public void onresize(IHTMLEventObj a)
         {
-            m_onresizeDelegate?.Invoke(pEvtObj);
+            m_onresizeDelegate?.Invoke(a);
         }
 
-        public bool ondrag(IHTMLEventObj pEvtObj)
+        public bool ondrag(IHTMLEventObj a)
         {
-            return m_ondragDelegate != null && m_ondragDelegate(pEvtObj);
+            return m_ondragDelegate != null && m_ondragDelegate(a);
         }
 
-        public void ondragend(IHTMLEventObj pEvtObj)
+        public void ondragend(IHTMLEventObj a)
         {
-            m_ondragendDelegate?.Invoke(pEvtObj);
+            m_ondragendDelegate?.Invoke(a);
         }
 
-        public bool ondragenter(IHTMLEventObj pEvtObj)
+        public bool ondragenter(IHTMLEventObj a)
         {
-            return m_ondragenterDelegate != null && m_ondragenterDelegate(pEvtObj);
+            return m_ondragenterDelegate != null && m_ondragenterDelegate(a);
         }
 
-        public bool ondragover(IHTMLEventObj pEvtObj)
+        public bool ondragover(IHTMLEventObj a)
         {
-            return m_ondragoverDelegate != null && m_ondragoverDelegate(pEvtObj);
+            return m_ondragoverDelegate != null && m_ondragoverDelegate(a);
         }
 
         internal HTMLTableEvents2_SinkHelper()
