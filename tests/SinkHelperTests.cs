@@ -58,11 +58,10 @@ public class SinkHelperTests
         Assert.Equal(methods.Length, methods.Select(m => m.GetCustomAttribute<DispIdAttribute>()?.Value).Distinct().Count());
         foreach (var method in methods)
         {
-            string name = method.Name;
-            var field = typeof(HTMLTableEvents2_SinkHelper).GetField("m_" + name + "Delegate");
+            var field = typeof(HTMLTableEvents2_SinkHelper).GetField("m_" + method.Name + "Delegate");
             field.SetValue(events.Sink, method.ReturnType == typeof(bool)
-                ? new Func<IHTMLEventObj, bool>(e => { ran = name; return true; })
-                : new Action<IHTMLEventObj>(e => ran = name));
+                ? new Func<IHTMLEventObj, bool>(e => { ran = method.Name; return true; })
+                : new Action<IHTMLEventObj>(e => ran = method.Name));
         }
 
         foreach (var method in methods)
