@@ -8,314 +8,314 @@ namespace MSHTML
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
     {
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
-            m_ondragleaveDelegate?.Invoke(a);
+            m_ondragleaveDelegate?.Invoke(pEvtObj);
         }
 
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
-            return m_ondropDelegate != null && m_ondropDelegate(a);
+            return m_ondropDelegate != null && m_ondropDelegate(pEvtObj);
         }
 
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(a);
+            return m_onbeforecutDelegate != null && m_onbeforecutDelegate(pEvtObj);
         }
 
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
-            return m_oncutDelegate != null && m_oncutDelegate(a);
+            return m_oncutDelegate != null && m_oncutDelegate(pEvtObj);
         }
 
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(a);
+            return m_onbeforecopyDelegate != null && m_onbeforecopyDelegate(pEvtObj);
         }
 
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
-            return m_oncopyDelegate != null && m_oncopyDelegate(a);
+            return m_oncopyDelegate != null && m_oncopyDelegate(pEvtObj);
         }
 
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(a);
+            return m_onbeforepasteDelegate != null && m_onbeforepasteDelegate(pEvtObj);
         }
 
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
-            return m_onpasteDelegate != null && m_onpasteDelegate(a);
+            return m_onpasteDelegate != null && m_onpasteDelegate(pEvtObj);
         }
 
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
-            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(a);
+            return m_oncontextmenuDelegate != null && m_oncontextmenuDelegate(pEvtObj);
         }
 
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
-            m_onrowsdeleteDelegate?.Invoke(a);
+            m_onrowsdeleteDelegate?.Invoke(pEvtObj);
         }
 
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
-            m_onrowsinsertedDelegate?.Invoke(a);
+            m_onrowsinsertedDelegate?.Invoke(pEvtObj);
         }
 
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
-            m_oncellchangeDelegate?.Invoke(a);
+            m_oncellchangeDelegate?.Invoke(pEvtObj);
         }
 
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
-            m_onreadystatechangeDelegate?.Invoke(a);
+            m_onreadystatechangeDelegate?.Invoke(pEvtObj);
         }
 
-        public void onlayoutcomplete(IHTMLEventObj a)
+        public void onlayoutcomplete(IHTMLEventObj pEvtObj)
         {
-            m_onlayoutcompleteDelegate?.Invoke(a);
+            m_onlayoutcompleteDelegate?.Invoke(pEvtObj);
         }
 
-        public void onpage(IHTMLEventObj a)
+        public void onpage(IHTMLEventObj pEvtObj)
         {
-            m_onpageDelegate?.Invoke(a);
+            m_onpageDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmouseenter(IHTMLEventObj a)
+        public void onmouseenter(IHTMLEventObj pEvtObj)
         {
-            m_onmouseenterDelegate?.Invoke(a);
+            m_onmouseenterDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmouseleave(IHTMLEventObj a)
+        public void onmouseleave(IHTMLEventObj pEvtObj)
         {
-            m_onmouseleaveDelegate?.Invoke(a);
+            m_onmouseleaveDelegate?.Invoke(pEvtObj);
         }
 
-        public void onactivate(IHTMLEventObj a)
+        public void onactivate(IHTMLEventObj pEvtObj)
         {
-            m_onactivateDelegate?.Invoke(a);
+            m_onactivateDelegate?.Invoke(pEvtObj);
         }
 
-        public void ondeactivate(IHTMLEventObj a)
+        public void ondeactivate(IHTMLEventObj pEvtObj)
         {
-            m_ondeactivateDelegate?.Invoke(a);
+            m_ondeactivateDelegate?.Invoke(pEvtObj);
         }
 
-        public bool onbeforedeactivate(IHTMLEventObj a)
+        public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(a);
+            return m_onbeforedeactivateDelegate != null && m_onbeforedeactivateDelegate(pEvtObj);
         }
 
-        public bool onbeforeactivate(IHTMLEventObj a)
+        public bool onbeforeactivate(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(a);
+            return m_onbeforeactivateDelegate != null && m_onbeforeactivateDelegate(pEvtObj);
         }
 
-        public void onfocusin(IHTMLEventObj a)
+        public void onfocusin(IHTMLEventObj pEvtObj)
         {
-            m_onfocusinDelegate?.Invoke(a);
+            m_onfocusinDelegate?.Invoke(pEvtObj);
         }
 
-        public void onfocusout(IHTMLEventObj a)
+        public void onfocusout(IHTMLEventObj pEvtObj)
         {
-            m_onfocusoutDelegate?.Invoke(a);
+            m_onfocusoutDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmove(IHTMLEventObj a)
+        public void onmove(IHTMLEventObj pEvtObj)
         {
-            m_onmoveDelegate?.Invoke(a);
+            m_onmoveDelegate?.Invoke(pEvtObj);
         }
 
-        public bool oncontrolselect(IHTMLEventObj a)
+        public bool oncontrolselect(IHTMLEventObj pEvtObj)
         {
-            return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(a);
+            return m_oncontrolselectDelegate != null && m_oncontrolselectDelegate(pEvtObj);
         }
 
-        public bool onmovestart(IHTMLEventObj a)
+        public bool onmovestart(IHTMLEventObj pEvtObj)
         {
-            return m_onmovestartDelegate != null && m_onmovestartDelegate(a);
+            return m_onmovestartDelegate != null && m_onmovestartDelegate(pEvtObj);
         }
 
-        public void onmoveend(IHTMLEventObj a)
+        public void onmoveend(IHTMLEventObj pEvtObj)
         {
-            m_onmoveendDelegate?.Invoke(a);
+            m_onmoveendDelegate?.Invoke(pEvtObj);
         }
 
-        public bool onresizestart(IHTMLEventObj a)
+        public bool onresizestart(IHTMLEventObj pEvtObj)
         {
-            return m_onresizestartDelegate != null && m_onresizestartDelegate(a);
+            return m_onresizestartDelegate != null && m_onresizestartDelegate(pEvtObj);
         }
 
-        public void onresizeend(IHTMLEventObj a)
+        public void onresizeend(IHTMLEventObj pEvtObj)
         {
-            m_onresizeendDelegate?.Invoke(a);
+            m_onresizeendDelegate?.Invoke(pEvtObj);
         }
 
-        public bool onmousewheel(IHTMLEventObj a)
+        public bool onmousewheel(IHTMLEventObj pEvtObj)
         {
-            return m_onmousewheelDelegate != null && m_onmousewheelDelegate(a);
+            return m_onmousewheelDelegate != null && m_onmousewheelDelegate(pEvtObj);
         }
 
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
-            return m_onhelpDelegate != null && m_onhelpDelegate(a);
+            return m_onhelpDelegate != null && m_onhelpDelegate(pEvtObj);
         }
 
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
-            return m_onclickDelegate != null && m_onclickDelegate(a);
+            return m_onclickDelegate != null && m_onclickDelegate(pEvtObj);
         }
 
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
-            return m_ondblclickDelegate != null && m_ondblclickDelegate(a);
+            return m_ondblclickDelegate != null && m_ondblclickDelegate(pEvtObj);
         }
 
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
-            return m_onkeypressDelegate != null && m_onkeypressDelegate(a);
+            return m_onkeypressDelegate != null && m_onkeypressDelegate(pEvtObj);
         }
 
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
-            m_onkeydownDelegate?.Invoke(a);
+            m_onkeydownDelegate?.Invoke(pEvtObj);
         }
 
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
-            m_onkeyupDelegate?.Invoke(a);
+            m_onkeyupDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
-            m_onmouseoutDelegate?.Invoke(a);
+            m_onmouseoutDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
-            m_onmouseoverDelegate?.Invoke(a);
+            m_onmouseoverDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
-            m_onmousemoveDelegate?.Invoke(a);
+            m_onmousemoveDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
-            m_onmousedownDelegate?.Invoke(a);
+            m_onmousedownDelegate?.Invoke(pEvtObj);
         }
 
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
-            m_onmouseupDelegate?.Invoke(a);
+            m_onmouseupDelegate?.Invoke(pEvtObj);
         }
 
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
-            return m_onselectstartDelegate != null && m_onselectstartDelegate(a);
+            return m_onselectstartDelegate != null && m_onselectstartDelegate(pEvtObj);
         }
 
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
-            m_onfilterchangeDelegate?.Invoke(a);
+            m_onfilterchangeDelegate?.Invoke(pEvtObj);
         }
 
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
-            return m_ondragstartDelegate != null && m_ondragstartDelegate(a);
+            return m_ondragstartDelegate != null && m_ondragstartDelegate(pEvtObj);
         }
 
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(a);
+            return m_onbeforeupdateDelegate != null && m_onbeforeupdateDelegate(pEvtObj);
         }
 
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
-            m_onafterupdateDelegate?.Invoke(a);
+            m_onafterupdateDelegate?.Invoke(pEvtObj);
         }
 
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(a);
+            return m_onerrorupdateDelegate != null && m_onerrorupdateDelegate(pEvtObj);
         }
 
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
-            return m_onrowexitDelegate != null && m_onrowexitDelegate(a);
+            return m_onrowexitDelegate != null && m_onrowexitDelegate(pEvtObj);
         }
 
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
-            m_onrowenterDelegate?.Invoke(a);
+            m_onrowenterDelegate?.Invoke(pEvtObj);
         }
 
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
-            m_ondatasetchangedDelegate?.Invoke(a);
+            m_ondatasetchangedDelegate?.Invoke(pEvtObj);
         }
 
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
-            m_ondataavailableDelegate?.Invoke(a);
+            m_ondataavailableDelegate?.Invoke(pEvtObj);
         }
 
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
-            m_ondatasetcompleteDelegate?.Invoke(a);
+            m_ondatasetcompleteDelegate?.Invoke(pEvtObj);
         }
 
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
-            m_onlosecaptureDelegate?.Invoke(a);
+            m_onlosecaptureDelegate?.Invoke(pEvtObj);
         }
 
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
-            m_onpropertychangeDelegate?.Invoke(a);
+            m_onpropertychangeDelegate?.Invoke(pEvtObj);
         }
 
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
-            m_onscrollDelegate?.Invoke(a);
+            m_onscrollDelegate?.Invoke(pEvtObj);
         }
 
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
-            m_onfocusDelegate?.Invoke(a);
+            m_onfocusDelegate?.Invoke(pEvtObj);
         }
 
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
-            m_onblurDelegate?.Invoke(a);
+            m_onblurDelegate?.Invoke(pEvtObj);
         }
 
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
-            m_onresizeDelegate?.Invoke(a);
+            m_onresizeDelegate?.Invoke(pEvtObj);
         }
 
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
-            return m_ondragDelegate != null && m_ondragDelegate(a);
+            return m_ondragDelegate != null && m_ondragDelegate(pEvtObj);
         }
 
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
-            m_ondragendDelegate?.Invoke(a);
+            m_ondragendDelegate?.Invoke(pEvtObj);
         }
 
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
-            return m_ondragenterDelegate != null && m_ondragenterDelegate(a);
+            return m_ondragenterDelegate != null && m_ondragenterDelegate(pEvtObj);
         }
 
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
-            return m_ondragoverDelegate != null && m_ondragoverDelegate(a);
+            return m_ondragoverDelegate != null && m_ondragoverDelegate(pEvtObj);
         }
 
         internal HTMLTableEvents2_SinkHelper()
